@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading.Tasks;
 using RestSharp;
 using RenlaTo.Server.SDK.Client;

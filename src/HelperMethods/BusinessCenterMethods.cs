@@ -463,7 +463,7 @@ namespace RenlaTo.Server.SDK.HelperMethods
             try
             {
                 // Sorting on CreatedOn desc with a count of 1 gives the most recent action.
-                var workItemAction = apiInstance.ApiVapiVersionBusinessCenterWorkItemsWorkItemIdWorkItemActionsGetAsyncWithHttpInfo(workItemId, userInfo, orderBy: "CreatedOn desc", count: 1);
+                var workItemAction = apiInstance.ApiVapiVersionBusinessCenterWorkItemsWorkItemIdWorkItemActionsGetAsyncWithHttpInfo(workItemId, userInfo, orderby: "CreatedOn desc", top: 1);
                 // Returns the Decision of that action, or null when the item has no actions yet.
                 return workItemAction.Result.Data.Items.FirstOrDefault()?.Decision;
             }
