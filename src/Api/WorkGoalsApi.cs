@@ -117,54 +117,46 @@ namespace RenlaTo.Server.SDK.Api
         /// <inheritdoc/>
         public Task<ApiResponse<WorkGoal>> V2GetWorkGoalAsyncWithHttpInfo(string id, string apiVersion) => IdGet(Client.CallApiAsync<WorkGoal>, apiVersion, id);
 
-        /// <summary>
-        /// The signature shared by <see cref="ApiClient.CallApi{T}"/> and <see cref="ApiClient.CallApiAsync{T}"/>,
-        /// so that each route below serves both the sync and the async members.
-        /// </summary>
-        private delegate T Call<T>(Method method, string path, IDictionary<string, string> pathParams,
-            IDictionary<string, object> queryParams = null, object body = null,
-            IDictionary<string, object> formParams = null, IEnumerable<KeyValuePair<string, byte[]>> files = null);
-
         private ApiClient Client => new ApiClient(Configuration);
 
         private static Dictionary<string, string> Segments(string apiVersion) => new Dictionary<string, string> { ["apiVersion"] = apiVersion };
 
         private static Dictionary<string, string> Segments(string apiVersion, string id) => new Dictionary<string, string> { ["apiVersion"] = apiVersion, ["id"] = id };
 
-        private static T CountGet<T>(Call<T> call, string apiVersion, string filter) =>
+        private static T CountGet<T>(ApiCall<T> call, string apiVersion, string filter) =>
             call(Method.GET, Goals + "/Count", Segments(apiVersion), new Dictionary<string, object> { ["$filter"] = filter });
 
-        private static T DeleteManyPut<T>(Call<T> call, string apiVersion, List<string> body) =>
+        private static T DeleteManyPut<T>(ApiCall<T> call, string apiVersion, List<string> body) =>
             call(Method.PUT, Goals + "/DeleteMany", Segments(apiVersion), body: body);
 
-        private static T Get<T>(Call<T> call, string apiVersion, string filter, string workItemTypeName, string orderby, int? top, int? skip) =>
+        private static T Get<T>(ApiCall<T> call, string apiVersion, string filter, string workItemTypeName, string orderby, int? top, int? skip) =>
             call(Method.GET, Goals, Segments(apiVersion), new Dictionary<string, object>
             {
                 ["$filter"] = filter, ["workItemTypeName"] = workItemTypeName, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip
             });
 
-        private static T IdDelete<T>(Call<T> call, string apiVersion, string id) =>
+        private static T IdDelete<T>(ApiCall<T> call, string apiVersion, string id) =>
             call(Method.DELETE, Goals + "/{id}", Segments(apiVersion, id));
 
-        private static T IdPatch<T>(Call<T> call, string apiVersion, string id, List<Operation> body) =>
+        private static T IdPatch<T>(ApiCall<T> call, string apiVersion, string id, List<Operation> body) =>
             call(Method.PATCH, Goals + "/{id}", Segments(apiVersion, id), body: body);
 
-        private static T IdPut<T>(Call<T> call, string apiVersion, string id, WorkGoal body) =>
+        private static T IdPut<T>(ApiCall<T> call, string apiVersion, string id, WorkGoal body) =>
             call(Method.PUT, Goals + "/{id}", Segments(apiVersion, id), body: body);
 
-        private static T IdUpdateWorkGoalSchedulesPut<T>(Call<T> call, string apiVersion, string id, List<WorkGoalSchedule> body) =>
+        private static T IdUpdateWorkGoalSchedulesPut<T>(ApiCall<T> call, string apiVersion, string id, List<WorkGoalSchedule> body) =>
             call(Method.PUT, Goals + "/{id}/UpdateWorkGoalSchedules", Segments(apiVersion, id), body: body);
 
-        private static T IdWorkGoalSchedulesGet<T>(Call<T> call, string apiVersion, string id) =>
+        private static T IdWorkGoalSchedulesGet<T>(ApiCall<T> call, string apiVersion, string id) =>
             call(Method.GET, Goals + "/{id}/WorkGoalSchedules", Segments(apiVersion, id));
 
-        private static T LookupGet<T>(Call<T> call, string apiVersion) =>
+        private static T LookupGet<T>(ApiCall<T> call, string apiVersion) =>
             call(Method.GET, Goals + "/Lookup", Segments(apiVersion));
 
-        private static T Post<T>(Call<T> call, string apiVersion, WorkGoal body) =>
+        private static T Post<T>(ApiCall<T> call, string apiVersion, WorkGoal body) =>
             call(Method.POST, Goals, Segments(apiVersion), body: body);
 
-        private static T IdGet<T>(Call<T> call, string apiVersion, string id) =>
+        private static T IdGet<T>(ApiCall<T> call, string apiVersion, string id) =>
             call(Method.GET, Goals + "/{id}", Segments(apiVersion, id));
     }
 }

@@ -113,14 +113,6 @@ namespace RenlaTo.Server.SDK.Api
         /// <inheritdoc/>
         public Task<ApiResponse<WorkItemAttachment>> V2GetWorkItemAttachmentAsyncWithHttpInfo(string id, string apiVersion, string workItemId) => IdGet(Client.CallApiAsync<WorkItemAttachment>, apiVersion, workItemId, id);
 
-        /// <summary>
-        /// The signature shared by <see cref="ApiClient.CallApi{T}"/> and <see cref="ApiClient.CallApiAsync{T}"/>,
-        /// so that each route below serves both the sync and the async members.
-        /// </summary>
-        private delegate T Call<T>(Method method, string path, IDictionary<string, string> pathParams,
-            IDictionary<string, object> queryParams = null, object body = null,
-            IDictionary<string, object> formParams = null, IEnumerable<KeyValuePair<string, byte[]>> files = null);
-
         private ApiClient Client => new ApiClient(Configuration);
 
         private static Dictionary<string, string> Segments(string apiVersion, string workItemId) =>
@@ -146,26 +138,26 @@ namespace RenlaTo.Server.SDK.Api
             }
         }
 
-        private static T CountGet<T>(Call<T> call, string apiVersion, string workItemId, string filter) =>
+        private static T CountGet<T>(ApiCall<T> call, string apiVersion, string workItemId, string filter) =>
             call(Method.GET, Attachments + "/Count", Segments(apiVersion, workItemId), new Dictionary<string, object> { ["$filter"] = filter });
 
-        private static T DeleteAllDelete<T>(Call<T> call, string apiVersion, string workItemId, string driveId) =>
+        private static T DeleteAllDelete<T>(ApiCall<T> call, string apiVersion, string workItemId, string driveId) =>
             call(Method.DELETE, Attachments + "/DeleteAll", Segments(apiVersion, workItemId), Drive(driveId));
 
-        private static T DeleteManyPut<T>(Call<T> call, string apiVersion, string workItemId, List<string> body, string driveId) =>
+        private static T DeleteManyPut<T>(ApiCall<T> call, string apiVersion, string workItemId, List<string> body, string driveId) =>
             call(Method.PUT, Attachments + "/DeleteMany", Segments(apiVersion, workItemId), Drive(driveId), body);
 
-        private static T Get<T>(Call<T> call, string apiVersion, string workItemId, string filter, string orderby, int? top, int? skip) =>
+        private static T Get<T>(ApiCall<T> call, string apiVersion, string workItemId, string filter, string orderby, int? top, int? skip) =>
             call(Method.GET, Attachments, Segments(apiVersion, workItemId),
                 new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
 
-        private static T IdDelete<T>(Call<T> call, string apiVersion, string workItemId, string id, string driveId) =>
+        private static T IdDelete<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, string driveId) =>
             call(Method.DELETE, Attachments + "/{id}", Segments(apiVersion, workItemId, id), Drive(driveId));
 
-        private static T IdPatch<T>(Call<T> call, string apiVersion, string workItemId, string id, List<Operation> body) =>
+        private static T IdPatch<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, List<Operation> body) =>
             call(Method.PATCH, Attachments + "/{id}", Segments(apiVersion, workItemId, id), body: body);
 
-        private static T IdPut<T>(Call<T> call, string apiVersion, string workItemId, string id, string contentType, string contentDisposition,
+        private static T IdPut<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, string contentType, string contentDisposition,
             Dictionary<string, List<string>> headers, long? length, string name, string fileName, string driveId) =>
             call(Method.PUT, Attachments + "/{id}", Segments(apiVersion, workItemId, id), Drive(driveId), formParams: new Dictionary<string, object>
             {
@@ -173,13 +165,13 @@ namespace RenlaTo.Server.SDK.Api
                 ["Length"] = length, ["Name"] = name, ["FileName"] = fileName
             });
 
-        private static T Post<T>(Call<T> call, string apiVersion, string workItemId, IEnumerable<KeyValuePair<string, byte[]>> files, string driveId) =>
+        private static T Post<T>(ApiCall<T> call, string apiVersion, string workItemId, IEnumerable<KeyValuePair<string, byte[]>> files, string driveId) =>
             call(Method.POST, Attachments, Segments(apiVersion, workItemId), Drive(driveId), files: files);
 
-        private static T IdExportGet<T>(Call<T> call, string apiVersion, string workItemId, string id, string driveId) =>
+        private static T IdExportGet<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, string driveId) =>
             call(Method.GET, Attachments + "/{id}/Export", Segments(apiVersion, workItemId, id), Drive(driveId));
 
-        private static T IdGet<T>(Call<T> call, string apiVersion, string workItemId, string id) =>
+        private static T IdGet<T>(ApiCall<T> call, string apiVersion, string workItemId, string id) =>
             call(Method.GET, Attachments + "/{id}", Segments(apiVersion, workItemId, id));
     }
 }

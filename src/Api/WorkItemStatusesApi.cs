@@ -97,14 +97,6 @@ namespace RenlaTo.Server.SDK.Api
         /// <inheritdoc/>
         public Task<ApiResponse<WorkItemStatus>> GetLatestWorkItemStatusAsyncWithHttpInfo(string workItemId, UserInfo userInfo) => LatestGet(Client.CallApiAsync<WorkItemStatus>, userInfo.ApiVersion, workItemId);
 
-        /// <summary>
-        /// The signature shared by <see cref="ApiClient.CallApi{T}"/> and <see cref="ApiClient.CallApiAsync{T}"/>,
-        /// so that each route below serves both the sync and the async members.
-        /// </summary>
-        private delegate T Call<T>(Method method, string path, IDictionary<string, string> pathParams,
-            IDictionary<string, object> queryParams = null, object body = null,
-            IDictionary<string, object> formParams = null, IEnumerable<KeyValuePair<string, byte[]>> files = null);
-
         private ApiClient Client => new ApiClient(Configuration);
 
         private static Dictionary<string, string> Segments(string apiVersion, string workItemId) =>
@@ -113,32 +105,32 @@ namespace RenlaTo.Server.SDK.Api
         private static Dictionary<string, string> Segments(string apiVersion, string workItemId, string id) =>
             new Dictionary<string, string> { ["apiVersion"] = apiVersion, ["workItemId"] = workItemId, ["id"] = id };
 
-        private static T CountGet<T>(Call<T> call, string apiVersion, string workItemId, string filter) =>
+        private static T CountGet<T>(ApiCall<T> call, string apiVersion, string workItemId, string filter) =>
             call(Method.GET, Statuses + "/Count", Segments(apiVersion, workItemId), new Dictionary<string, object> { ["$filter"] = filter });
 
-        private static T DeleteManyPut<T>(Call<T> call, string apiVersion, string workItemId, List<string> body) =>
+        private static T DeleteManyPut<T>(ApiCall<T> call, string apiVersion, string workItemId, List<string> body) =>
             call(Method.PUT, Statuses + "/DeleteMany", Segments(apiVersion, workItemId), body: body);
 
-        private static T Get<T>(Call<T> call, string apiVersion, string workItemId, string filter, string orderby, int? top, int? skip) =>
+        private static T Get<T>(ApiCall<T> call, string apiVersion, string workItemId, string filter, string orderby, int? top, int? skip) =>
             call(Method.GET, Statuses, Segments(apiVersion, workItemId),
                 new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
 
-        private static T IdDelete<T>(Call<T> call, string apiVersion, string workItemId, string id) =>
+        private static T IdDelete<T>(ApiCall<T> call, string apiVersion, string workItemId, string id) =>
             call(Method.DELETE, Statuses + "/{id}", Segments(apiVersion, workItemId, id));
 
-        private static T IdPatch<T>(Call<T> call, string apiVersion, string workItemId, string id, List<Operation> body) =>
+        private static T IdPatch<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, List<Operation> body) =>
             call(Method.PATCH, Statuses + "/{id}", Segments(apiVersion, workItemId, id), body: body);
 
-        private static T IdPut<T>(Call<T> call, string apiVersion, string workItemId, string id, WorkItemStatus body) =>
+        private static T IdPut<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, WorkItemStatus body) =>
             call(Method.PUT, Statuses + "/{id}", Segments(apiVersion, workItemId, id), body: body);
 
-        private static T Post<T>(Call<T> call, string apiVersion, string workItemId, WorkItemStatus body) =>
+        private static T Post<T>(ApiCall<T> call, string apiVersion, string workItemId, WorkItemStatus body) =>
             call(Method.POST, Statuses, Segments(apiVersion, workItemId), body: body);
 
-        private static T IdGet<T>(Call<T> call, string apiVersion, string workItemId, string id) =>
+        private static T IdGet<T>(ApiCall<T> call, string apiVersion, string workItemId, string id) =>
             call(Method.GET, Statuses + "/{id}", Segments(apiVersion, workItemId, id));
 
-        private static T LatestGet<T>(Call<T> call, string apiVersion, string workItemId) =>
+        private static T LatestGet<T>(ApiCall<T> call, string apiVersion, string workItemId) =>
             call(Method.GET, Statuses + "/Latest", Segments(apiVersion, workItemId));
     }
 }

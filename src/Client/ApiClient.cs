@@ -10,6 +10,14 @@ using RenlaTo.Server.SDK.Model;
 namespace RenlaTo.Server.SDK.Client
 {
     /// <summary>
+    /// The signature shared by <see cref="ApiClient.CallApi{T}"/> and <see cref="ApiClient.CallApiAsync{T}"/>,
+    /// so that one route method of an Api class serves both its sync and its async members.
+    /// </summary>
+    internal delegate T ApiCall<T>(Method method, string path, IDictionary<string, string> pathParams,
+        IDictionary<string, object> queryParams = null, object body = null,
+        IDictionary<string, object> formParams = null, IEnumerable<KeyValuePair<string, byte[]>> files = null);
+
+    /// <summary>
     /// Sends one request through RestSharp with the settings of a <see cref="Configuration"/>, and
     /// turns the answer into an <see cref="ApiResponse{T}"/>, or into an <see cref="ApiException"/>
     /// when the server does not answer with a success status.
