@@ -564,23 +564,28 @@ namespace RenlaTo.Server.SDK.HelperMethods
                     // Every file is opened before the upload starts. A missing path therefore
                     // throws before anything is sent.
                     var attachmentStreams = new List<FileStream>();
-                    foreach (var attachment in attachments)
+                    try
                     {
-                        var fileStream = new FileStream(attachment, FileMode.Open, FileAccess.Read);
-                        attachmentStreams.Add(fileStream);
+                        foreach (var attachment in attachments)
+                        {
+                            var fileStream = new FileStream(attachment, FileMode.Open, FileAccess.Read);
+                            attachmentStreams.Add(fileStream);
+                        }
+                        // All streams go up in a single request, in list order.
+                        var response = apiInstance.ApiVapiVersionBusinessCenterWorkItemsWorkItemIdWorkItemAttachmentsPostAsyncWithHttpInfo(workItemId.ToString(), userInfo, attachmentStreams);
+                        response.Wait();
                     }
-                    // All streams go up in a single request, in list order.
-                    var response = apiInstance.ApiVapiVersionBusinessCenterWorkItemsWorkItemIdWorkItemAttachmentsPostAsyncWithHttpInfo(workItemId.ToString(), userInfo, attachmentStreams);
-                    response.Wait();
-
-                    //Flushing and Closing Opened Streams
-                    foreach (var stream in attachmentStreams)
+                    finally
                     {
-                        // Streams are released only after a successful upload, so none are left
-                        // open for the next file operation on these paths.
-                        stream.Flush();
-                        stream.Dispose();
-                        stream.Close();
+                        //Flushing and Closing Opened Streams
+                        foreach (var stream in attachmentStreams)
+                        {
+                            // Streams are released whether the upload succeeds or fails, so none
+                            // are left open for a retry or the next file operation on these paths.
+                            stream.Flush();
+                            stream.Dispose();
+                            stream.Close();
+                        }
                     }
                 }
             }

@@ -216,7 +216,7 @@ namespace RenlaTo.Server.SDK.Model
 
                 if (Items != null)
                 {
-                    hashCode = (hashCode * 59) + Items.GetHashCode();
+                    hashCode = (hashCode * 59) + System.Linq.Enumerable.Aggregate(Items, 0, (itemsHash, item) => (itemsHash * 59) + (item != null ? item.GetHashCode() : 0));
                 }
 
                 if (Completed != null)

@@ -141,6 +141,19 @@ public class BusinessCenterMethodsTests
     }
 
     [Fact]
+    public void AttachFiles_WhenALaterPathCannotBeOpened_ReleasesTheFilesOpenedBeforeIt()
+    {
+        var item = AddItem("Missing file " + Guid.NewGuid());
+        var folder = TempFolder();
+        var opened = Path.Combine(folder, "opened.txt");
+        File.WriteAllText(opened, "opened first");
+
+        Assert.Throws<InvalidOperationException>(() => BusinessCenterMethods.AttachFiles(userInfo, item.Id, new List<string> { opened, Path.Combine(folder, "missing.txt") }));
+
+        using (new FileStream(opened, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+    }
+
+    [Fact]
     public void ExportWorkItem_NamesTheFileFromContentDisposition_ElseFromQueueAndName()
     {
         var item = AddItem("Export " + Guid.NewGuid());
