@@ -38,7 +38,7 @@ namespace RenlaTo.Server.SDK.Api
         {
             return new ApiClient(Configuration).CallApiAsync<PaginatedList<IntegrationEvent>>(Method.GET, "/api/v{apiVersion}/IntegrationEvents",
                 new Dictionary<string, string> { ["apiVersion"] = userInfo.ApiVersion },
-                new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
+                ApiClient.ListQuery(filter, orderby, top, skip));
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace RenlaTo.Server.SDK.Api
         public Task<ApiResponse<PaginatedList<WorkItemAction>>> ApiVapiVersionBusinessCenterWorkItemsWorkItemIdWorkItemActionsGetAsyncWithHttpInfo(string workItemId, UserInfo userInfo, string filter = null, string orderby = null, int? top = null, int? skip = null) =>
             new ApiClient(Configuration).CallApiAsync<PaginatedList<WorkItemAction>>(Method.GET, "/api/v{apiVersion}/BusinessCenter/WorkItems/{workItemId}/WorkItemActions",
                 new Dictionary<string, string> { ["apiVersion"] = userInfo.ApiVersion, ["workItemId"] = workItemId },
-                new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
+                ApiClient.ListQuery(filter, orderby, top, skip));
 
         /// <inheritdoc/>
         public async Task<WorkItemAction> ApiVapiVersionBusinessCenterWorkItemActionsPostAsync(string workItemId, UserInfo userInfo, WorkItemAction body = null) =>

@@ -149,7 +149,7 @@ namespace RenlaTo.Server.SDK.Api
 
         private static T Get<T>(ApiCall<T> call, string apiVersion, string workItemId, string filter, string orderby, int? top, int? skip) =>
             call(Method.GET, Attachments, Segments(apiVersion, workItemId),
-                new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
+                ApiClient.ListQuery(filter, orderby, top, skip));
 
         private static T IdDelete<T>(ApiCall<T> call, string apiVersion, string workItemId, string id, string driveId) =>
             call(Method.DELETE, Attachments + "/{id}", Segments(apiVersion, workItemId, id), Drive(driveId));

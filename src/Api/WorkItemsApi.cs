@@ -39,7 +39,7 @@ namespace RenlaTo.Server.SDK.Api
         {
             return new ApiClient(Configuration).CallApiAsync<PaginatedList<WorkItem>>(Method.GET, "/api/v{apiVersion}/BusinessCenter/WorkItems",
                 new Dictionary<string, string> { ["apiVersion"] = userInfo.ApiVersion },
-                new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
+                ApiClient.ListQuery(filter, orderby, top, skip));
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace RenlaTo.Server.SDK.Api
         {
             return new ApiClient(Configuration).CallApiAsync<PaginatedList<WorkItemType>>(Method.GET, "/api/v{apiVersion}/BusinessCenter/WorkItemTypes",
                 new Dictionary<string, string> { ["apiVersion"] = userInfo.ApiVersion },
-                new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderBy, ["$top"] = count });
+                ApiClient.ListQuery(filter, orderBy, count, null));
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace RenlaTo.Server.SDK.Api
         {
             return new ApiClient(Configuration).CallApiAsync<PaginatedList<WorkQueue>>(Method.GET, "/api/v{apiVersion}/BusinessCenter/WorkQueues",
                 new Dictionary<string, string> { ["apiVersion"] = userInfo.ApiVersion },
-                new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip });
+                ApiClient.ListQuery(filter, orderby, top, skip));
         }
     }
 }

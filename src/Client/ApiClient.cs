@@ -98,6 +98,14 @@ namespace RenlaTo.Server.SDK.Client
             return new ApiResponse<T>(statusCode, headers, (T)Deserialize(response, typeof(T)));
         }
 
+        /// <summary>
+        /// The OData options of a list request; those that are null are not sent.
+        /// </summary>
+        internal static Dictionary<string, object> ListQuery(string filter, string orderby, int? top, int? skip)
+        {
+            return new Dictionary<string, object> { ["$filter"] = filter, ["$orderby"] = orderby, ["$top"] = top, ["$skip"] = skip };
+        }
+
         private static object Deserialize(IRestResponse response, Type type)
         {
             if (type == typeof(MemoryStream))
