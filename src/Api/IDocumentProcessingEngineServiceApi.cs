@@ -795,7 +795,7 @@ namespace RenlaTo.Server.SDK.Api
         /// Create Tasks with multiple docs
         /// </summary>
         /// <exception cref="RenlaTo.Server.SDK.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="contenetType"></param>
+        /// <param name="contentType"></param>
         /// <param name="files"> (optional)</param>
         /// <param name="taskQueueId"> (optional)</param>
         /// <param name="name"> (optional)</param>
@@ -808,7 +808,7 @@ namespace RenlaTo.Server.SDK.Api
         /// <param name="isInvoice"> (optional, default to false)</param>
         /// <param name="userId"></param>
         /// <returns>Task of ApiResponse (SubmitDocumentResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<SubmitDocumentResponse>> ApiServicesAppDocumentprocessingengineserviceSubmitdocumentswithdetailsPostAsyncWithHttpInfo(string contenetType, List<FileStream> files = null, Guid? taskQueueId = null, string name = null, string description = null, string caseNumber = null, string caseType = null, string assignedTo = null, string dueOn = null, Guid? humanTaskId = null, string isInvoice = "false", int userId = 0);
+        System.Threading.Tasks.Task<ApiResponse<SubmitDocumentResponse>> ApiServicesAppDocumentprocessingengineserviceSubmitdocumentswithdetailsPostAsyncWithHttpInfo(string contentType, List<FileStream> files = null, Guid? taskQueueId = null, string name = null, string description = null, string caseNumber = null, string caseType = null, string assignedTo = null, string dueOn = null, Guid? humanTaskId = null, string isInvoice = "false", int userId = 0);
         /// <summary>
         /// 
         /// </summary>
