@@ -636,21 +636,21 @@ namespace RenlaTo.Server.SDK.HelperMethods
                     // Without the header, the name is read from the stored file's record on the
                     // default drive. These two clients are built here directly, with only the
                     // token set on them.
-                    var apiInstance1 = new FilesApi(userInfo.ServerUrl);
-                    apiInstance1.Configuration.AccessToken = userInfo.Token;
+                    var filesApi = new FilesApi(userInfo.ServerUrl);
+                    filesApi.Configuration.AccessToken = userInfo.Token;
 
-                    var apiInstance2 = new DrivesApi(userInfo.ServerUrl);
-                    apiInstance2.Configuration.AccessToken = userInfo.Token;
+                    var drivesApi = new DrivesApi(userInfo.ServerUrl);
+                    drivesApi.Configuration.AccessToken = userInfo.Token;
 
-                    var filter = $"IsDefault eq true";
+                    var filter = "IsDefault eq true";
                     // Takes the first drive flagged as default. If none is returned, reading its
                     // Id below throws, and the error goes through the catch.
-                    var defaultDrive = apiInstance2.ApiVapiVersionStorageDrivesGetAsyncWithHttpInfo(userInfo, filter)
+                    var defaultDrive = drivesApi.ApiVapiVersionStorageDrivesGetAsyncWithHttpInfo(userInfo, filter)
                         .Result.Data.Items.FirstOrDefault();
 
                     // StorageFileId links the attachment to its file record, whose Name becomes
                     // the local file name.
-                    filename = apiInstance1.GetFileFolderAsyncWithHttpInfo(attachment.StorageFileId.ToString(), userInfo, defaultDrive.Id.ToString()).Result.Data.Name;
+                    filename = filesApi.GetFileFolderAsyncWithHttpInfo(attachment.StorageFileId.ToString(), userInfo, defaultDrive.Id.ToString()).Result.Data.Name;
                 }
 
                 var output = response.Result.Data.ToArray();
